@@ -629,7 +629,18 @@ namespace QmsStandIn
             if (before != after) restarts[serviceId] = string.Format("{0} changed from '{1}' to '{2}'", what, before, after);
         }
 
-        string Reason(Guid serviceId) => Saved(restarts, serviceId) ?? "";
+        bool NeedRestart(out string reason, Guid serviceId, ServiceTypes type)
+        {
+            Service(serviceId, type);
+            reason = Saved(restarts, serviceId) ?? "";
+            return reason != "";
+        }
+
+        void Restart(Guid serviceId, ServiceTypes type)
+        {
+            Service(serviceId, type);
+            restarts.Remove(serviceId);
+        }
 
         public QVSSettings GetQVSSettings(Guid qvsID, QVSSettingsScope scope)
         {
@@ -652,18 +663,9 @@ namespace QmsStandIn
             qvsSettings[settings.QVSID] = settings;
         }
 
-        public bool QVSNeedRestart(out string reason, Guid qvsID)
-        {
-            Service(qvsID, ServiceTypes.QlikViewServer);
-            reason = Reason(qvsID);
-            return reason != "";
-        }
+        public bool QVSNeedRestart(out string reason, Guid qvsID) => NeedRestart(out reason, qvsID, ServiceTypes.QlikViewServer);
 
-        public void RestartQVS(Guid qvsID)
-        {
-            Service(qvsID, ServiceTypes.QlikViewServer);
-            restarts.Remove(qvsID);
-        }
+        public void RestartQVS(Guid qvsID) => Restart(qvsID, ServiceTypes.QlikViewServer);
 
         public void ClearQVSCache(QVSCacheObjects objects) => Console.WriteLine("Cleared the server cache: {0}", objects);
 
@@ -682,26 +684,19 @@ namespace QmsStandIn
             return copy;
         }
 
-        public string SaveQDSSettings(QDSSettings qdsSettings)
+        public string SaveQDSSettings(QDSSettings settings)
         {
-            Service(qdsSettings.QDSID, ServiceTypes.QlikViewDistributionService);
-            Changed(qdsSettings.QDSID, Saved(this.qdsSettings, qdsSettings.QDSID)?.DataFolder, qdsSettings.DataFolder, "Data folder");
-            this.qdsSettings[qdsSettings.QDSID] = qdsSettings;
-            return Reason(qdsSettings.QDSID);
+            string reason;
+            Service(settings.QDSID, ServiceTypes.QlikViewDistributionService);
+            Changed(settings.QDSID, Saved(qdsSettings, settings.QDSID)?.DataFolder, settings.DataFolder, "Data folder");
+            qdsSettings[settings.QDSID] = settings;
+            NeedRestart(out reason, settings.QDSID, ServiceTypes.QlikViewDistributionService);
+            return reason;
         }
 
-        public bool QDSNeedRestart(out string reason, Guid qdsID)
-        {
-            Service(qdsID, ServiceTypes.QlikViewDistributionService);
-            reason = Reason(qdsID);
-            return reason != "";
-        }
+        public bool QDSNeedRestart(out string reason, Guid qdsID) => NeedRestart(out reason, qdsID, ServiceTypes.QlikViewDistributionService);
 
-        public void RestartQDS(Guid qdsID)
-        {
-            Service(qdsID, ServiceTypes.QlikViewDistributionService);
-            restarts.Remove(qdsID);
-        }
+        public void RestartQDS(Guid qdsID) => Restart(qdsID, ServiceTypes.QlikViewDistributionService);
 
         public void SendDistributionServiceWorkorder(Guid qdsID)
         {
