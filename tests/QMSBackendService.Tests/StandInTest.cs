@@ -24,7 +24,7 @@ namespace QMSBackendService.Tests
         protected readonly QTServiceClient Qts;
         readonly StandInHost host, remoteHost;
 
-        protected StandInTest(int taskRunMilliseconds = 300)
+        protected StandInTest(int taskRunMilliseconds = 2000)
         {
             var port = Interlocked.Add(ref lastPort, 3);
             var address = "http://localhost:" + port + "/";
