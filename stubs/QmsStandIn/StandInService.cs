@@ -341,9 +341,9 @@ namespace QmsStandIn
 
         public TriggerALLATIATaskResult TriggerALLATIATask(Guid qdsID, string taskNameOrID, string password, string variableName, string[] variableValues)
         {
-            var result = new TriggerALLATIATaskResult { StartResult = StartResult(qdsID, taskNameOrID, password) };
+            DocumentTask task;
+            var result = new TriggerALLATIATaskResult { StartResult = StartResult(qdsID, taskNameOrID, password, out task) };
             if (result.StartResult != ALLATIATaskStartResult.Success) return result;
-            var task = tasks.Single(t => t.QDSID == qdsID && Names(t, taskNameOrID));
             Start(task);
             result.ExecutionID = Guid.NewGuid();
             executions[result.ExecutionID] = new Execution { QDSID = qdsID, TaskID = task.ID, VariableName = variableName, Values = variableValues ?? None };
@@ -356,17 +356,19 @@ namespace QmsStandIn
             return task.Name == nameOrID || Guid.TryParse(nameOrID, out id) && task.ID == id;
         }
 
-        ALLATIATaskStartResult StartResult(Guid qdsID, string taskNameOrID, string password)
+        ALLATIATaskStartResult StartResult(Guid qdsID, string taskNameOrID, string password, out DocumentTask task)
         {
+            task = null;
             if (!seed.Services.Any(s => s.ID == qdsID && s.Type == ServiceTypes.QlikViewDistributionService))
                 return ALLATIATaskStartResult.FailedToContactDistributionService;
             var matches = tasks.Where(t => t.QDSID == qdsID && Names(t, taskNameOrID)).ToList();
             if (matches.Count == 0) return ALLATIATaskStartResult.TaskNotFound;
             if (matches.Count > 1) return ALLATIATaskStartResult.CouldNotDetermineTaskByName;
-            var trigger = ExternalTrigger(matches[0]);
+            task = matches[0];
+            var trigger = ExternalTrigger(task);
             if (trigger == null) return ALLATIATaskStartResult.NoALLATIATriggerFound;
             if ((trigger.Password ?? "") != (password ?? "")) return ALLATIATaskStartResult.OtherError;
-            if (Current(matches[0]).Status == TaskStatusValue.Running) return ALLATIATaskStartResult.TaskIsAlreadyRunning;
+            if (Current(task).Status == TaskStatusValue.Running) return ALLATIATaskStartResult.TaskIsAlreadyRunning;
             return ALLATIATaskStartResult.Success;
         }
 
