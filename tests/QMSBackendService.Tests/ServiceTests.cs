@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.ServiceModel.Description;
+using System.Xml.Serialization;
 using PeltaVio.QMSBackendService;
 using Xunit;
 
@@ -42,6 +44,9 @@ namespace QMSBackendService.Tests
             var rows = table.Rows.Cast<DataRow>().ToDictionary(r => (string)r["Name"], r => (string)r["Value"]);
             Assert.Equal(Environment.MachineName, rows["MachineName"]);
             Assert.Equal(Environment.ProcessorCount.ToString(), rows["ProcessorCount"]);
+
+            foreach (var operation in ContractDescription.GetContract(typeof(IQTService)).Operations)
+                new XmlSerializer(operation.Faults.Single().DetailType);
         }
     }
 }
