@@ -84,7 +84,7 @@ namespace QmsStandIn
             if (index < 0) list.Add(item); else list[index] = item;
         }
 
-        static string Trim(string path) => (path ?? "").Replace('\\', '/').Trim('/');
+        static string SlashPath(string path) => (path ?? "").Replace('\\', '/').Trim('/');
 
         static Guid NameGuid(string name)
         {
@@ -189,13 +189,13 @@ namespace QmsStandIn
 
         DocumentNode[] Nodes(Guid serviceId, DocumentFolderType type, Guid folderID, string relativePath)
         {
-            var path = Trim(relativePath);
+            var path = SlashPath(relativePath);
             var prefix = path == "" ? "" : path + "/";
             var documents = DocumentsOf(serviceId, type).Where(n => n.FolderID == folderID).ToList();
-            var folders = documents.Select(n => Trim(n.RelativePath)).Where(p => p.StartsWith(prefix) && p.Length > prefix.Length)
+            var folders = documents.Select(n => SlashPath(n.RelativePath)).Where(p => p.StartsWith(prefix) && p.Length > prefix.Length)
                 .Select(p => p.Substring(prefix.Length).Split('/')[0]).Distinct()
                 .Select(name => new DocumentNode { FolderID = folderID, Name = name, RelativePath = path, IsFolder = true });
-            return documents.Where(n => Trim(n.RelativePath) == path).Concat(folders).ToArray();
+            return documents.Where(n => SlashPath(n.RelativePath) == path).Concat(folders).ToArray();
         }
 
         public DocumentNode[] GetUserDocumentNodes(Guid qvsID, Guid folderID, string relativePath)
@@ -429,7 +429,7 @@ namespace QmsStandIn
         {
             Service(configuration.QDSID, ServiceTypes.QlikViewDistributionService);
             var document = seed.Documents.FirstOrDefault(d => seed.Folders.Any(f => f.ID == d.Node.FolderID && f.ServiceID == configuration.QDSID
-                && string.Join("/", new[] { f.Path, d.Node.RelativePath, d.Node.Name }.Select(Trim).Where(p => p != "")) == Trim(configuration.DocumentPath)));
+                && string.Join("/", new[] { f.Path, d.Node.RelativePath, d.Node.Name }.Select(SlashPath).Where(p => p != "")) == SlashPath(configuration.DocumentPath)));
             var session = new QDSDocumentSession { QDSID = configuration.QDSID, DocumentState = DocumentState.CouldNotOpenDocument };
             if (document == null) return session;
             session.SessionID = Guid.NewGuid();
@@ -438,7 +438,7 @@ namespace QmsStandIn
             return session;
         }
 
-        Session Open(QDSDocumentSession session) => Saved(sessions, session.SessionID) ?? throw NotFound("open session", session.SessionID);
+        Session SessionOf(QDSDocumentSession session) => Saved(sessions, session.SessionID) ?? throw NotFound("open session", session.SessionID);
 
         static FieldContent FieldOf(Session session, string name) =>
             session.Fields.FirstOrDefault(f => f.Name == name) ?? throw Fault("No field " + name);
@@ -447,26 +447,26 @@ namespace QmsStandIn
 
         public void CloseSession(QDSDocumentSession session)
         {
-            Open(session);
+            SessionOf(session);
             sessions.Remove(session.SessionID);
         }
 
-        public Field[] GetFieldList(QDSDocumentSession session) => Open(session).Fields.Select(f => new Field { Name = f.Name }).ToArray();
+        public Field[] GetFieldList(QDSDocumentSession session) => SessionOf(session).Fields.Select(f => new Field { Name = f.Name }).ToArray();
 
-        public string[] GetDocumentBookmarkNames(QDSDocumentSession session) => Open(session).Document.Bookmarks ?? None;
+        public string[] GetDocumentBookmarkNames(QDSDocumentSession session) => SessionOf(session).Document.Bookmarks ?? None;
 
-        public Report[] GetReports(QDSDocumentSession session) => Open(session).Document.Reports ?? new Report[0];
+        public Report[] GetReports(QDSDocumentSession session) => SessionOf(session).Document.Reports ?? new Report[0];
 
         public FieldContent[] GetFieldContentList(QDSDocumentSession session, string forFieldName, FieldContentType fieldContentType, int index, int length)
         {
-            var field = FieldOf(Open(session), forFieldName);
+            var field = FieldOf(SessionOf(session), forFieldName);
             var values = field.Values.Where(v => fieldContentType == FieldContentType.All || Selected(v));
             return new[] { new FieldContent { Name = field.Name, Values = values.Skip(index).Take(length).ToArray() } };
         }
 
         public FieldContent[] AddSelections(QDSDocumentSession session, FieldContent[] fieldContents, bool lockSelection, bool toggleSelect, bool returnSelectedList)
         {
-            var open = Open(session);
+            var open = SessionOf(session);
             var fields = fieldContents.Select(c => FieldOf(open, c.Name)).ToList();
             for (var i = 0; i < fields.Count; i++)
                 foreach (var value in fields[i].Values.Where(v => fieldContents[i].Values.Any(w => w.Text == v.Text)))
@@ -478,7 +478,7 @@ namespace QmsStandIn
 
         public void ClearSelections(QDSDocumentSession session, string fieldName, DocumentClearOptions clearOptions)
         {
-            var open = Open(session);
+            var open = SessionOf(session);
             var unlock = (clearOptions & (DocumentClearOptions.UnlockAll | DocumentClearOptions.ClearSelectionsWithUnlockBefore)) != 0;
             foreach (var field in string.IsNullOrEmpty(fieldName) ? open.Fields : new[] { FieldOf(open, fieldName) })
                 foreach (var value in field.Values.Where(v => unlock || (v.State & FieldValueState.Locked) == 0))
