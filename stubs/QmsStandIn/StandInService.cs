@@ -548,9 +548,11 @@ namespace QmsStandIn
             return seed.Resources.Where(r => r.Type == type).Select(r => r.Path).ToArray();
         }
 
+        List<string> UserDocumentNames(Guid qvsID) => UserDocuments(qvsID).Select(n => n.Name).ToList();
+
         List<ServerObjectMetaData> ObjectsOf(Guid qvsID)
         {
-            var names = UserDocuments(qvsID).Select(n => n.Name).ToList();
+            var names = UserDocumentNames(qvsID);
             return serverObjects.Where(o => names.Contains(o.DocumentName)).ToList();
         }
 
@@ -597,7 +599,7 @@ namespace QmsStandIn
 
         int SessionsOn(Guid qvsID)
         {
-            var names = UserDocuments(qvsID).Select(n => n.Name).ToList();
+            var names = UserDocumentNames(qvsID);
             return sessions.Values.Count(s => names.Contains(s.Document.Node.Name));
         }
 
